@@ -5,6 +5,8 @@ namespace WpfApplication1
 {
     public class CategoryDataViewModel : INotifyPropertyChanged
     {
+        private ObservableCollection<CategoryData> categoricalDatas;
+
         /// <summary>
         /// Builds the list in the constructor, so the collection is filled before any binding reads
         /// it and no change notice is needed for the initial rows.
@@ -54,11 +56,22 @@ namespace WpfApplication1
         }
 
         /// <summary>
-        /// Adding or removing items raises collection-change notices to the grid, but assigning a
-        /// new collection through this setter raises no PropertyChanged, so a bound view keeps the
-        /// old instance.
+        /// Adding or removing items raises collection-change notices to the grid, and assigning a
+        /// new collection through this setter raises PropertyChanged, so a bound view follows the
+        /// new instance.
         /// </summary>
-        public ObservableCollection<CategoryData> CategoricalDatas { get; set; }
+        public ObservableCollection<CategoryData> CategoricalDatas
+        {
+            get { return categoricalDatas; }
+            set
+            {
+                if (categoricalDatas != value)
+                {
+                    categoricalDatas = value;
+                    OnPropertyChanged("CategoricalDatas");
+                }
+            }
+        }
 
         private void OnPropertyChanged(string propertyName)
         {
